@@ -1,0 +1,20 @@
+using Teamcenter.Soa.Client.Model.Strong;
+using Teamcenter.Soa.Internal.Client.Parse;
+
+namespace Teamcenter.Services.Internal.Strong.Rdv._2009_01.VariantManagement
+{
+	/// <summary>
+	/// Pairs a child appearance path node with its BOM line.
+	/// </summary>
+	[XMLNamespace("http://teamcenter.com/Schemas/Internal/Rdv/2009-01/VariantManagement")]
+	public class CompMeapnAndBomLine
+	{
+		public MEAppearancePathNode ChildMeapn = null;
+
+		public BOMLine BomLine = null;
+
+		public CompMeapnAndBomLine()
+		{
+		}
+	}
+}
