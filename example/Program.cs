@@ -25,7 +25,8 @@ BOMLine otherLine = new BOMLine { Uid = "bomline-2" };
 
 GetVariabilityInfoResponse variability = variants.GetVariabilityInfo(new ModelObject[] { item, line });
 Show(variability, variability.ServiceData);
-Show("ServiceData", variants.ApplyNVEMetaExpression(new[] { line, otherLine }, new NVEMetaToken[0], true));
+ServiceData applied = variants.ApplyNVEMetaExpression(new[] { line, otherLine }, new NVEMetaToken[0], true);
+Show(applied, applied);
 GetSVRResponse rules = variants.CreateSavedVariantRules(new GetSVRInfo { ItemRev = revision, SvrData = new[] { new SVRData { Name = "rule", VarRule = new VariantRule { Uid = "rule-1" } } } });
 Show(rules, rules.ServiceData);
 
@@ -53,7 +54,7 @@ catch (ServiceException missing)
 
 static void Show(object response, ServiceData serviceData)
 {
-	Console.WriteLine(response is string name ? name : response.GetType().Name);
+	Console.WriteLine(response.GetType().Name);
 	foreach (ModelObject plain in serviceData.PlainObjects)
 	{
 		Console.WriteLine("  " + plain.Uid + " " + plain.GetType().Name);
