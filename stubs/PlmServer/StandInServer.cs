@@ -23,6 +23,11 @@ namespace PlmServer
 		/// </summary>
 		private readonly TextWriter log;
 
+		/// <summary>
+		/// Set before the listener closes, so that the listening thread ends quietly.
+		/// </summary>
+		private volatile bool stopped;
+
 		public StandInServer(string prefix, TextWriter log)
 		{
 			this.prefix = prefix;
@@ -38,6 +43,7 @@ namespace PlmServer
 
 		public void Stop()
 		{
+			stopped = true;
 			listener.Close();
 		}
 
@@ -50,7 +56,7 @@ namespace PlmServer
 				{
 					context = listener.GetContext();
 				}
-				catch (Exception) when (!listener.IsListening)
+				catch (Exception) when (stopped)
 				{
 					return;
 				}
