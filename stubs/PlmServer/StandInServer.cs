@@ -1,6 +1,7 @@
 // Plain stand-in for the PLM server. It holds no data and knows no operation: for each POST to
 // {prefix}{port}/{operation} it answers a ServiceException where a top-level member of the request's body is
-// null, else service data whose plain objects are the {uid, type} objects of the body, depth first.
+// null, else service data whose plain objects are the {uid, type} objects of the body, depth first. A request that
+// it can't read as an operation gets 400.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -60,7 +61,16 @@ namespace PlmServer
 				{
 					return;
 				}
-				Serve(context);
+				try
+				{
+					Serve(context);
+				}
+				catch (Exception) when (!stopped)
+				{
+					// A request that is no operation, such as a GET, is refused and the server goes on.
+					context.Response.StatusCode = 400;
+					context.Response.Close();
+				}
 			}
 		}
 

@@ -4,6 +4,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Http;
 using System.Net.Sockets;
 using PlmServer;
 using Teamcenter.Schemas.Soa._2006_03.Exceptions;
@@ -153,6 +154,16 @@ namespace Rdv.Tests
 		{
 			Assert.Equal("Input is missing", Assert.Throws<ServiceException>(() => VariantManagementService.getService(fixture.Connection).CreateSavedVariantRules(null)).Message);
 			Assert.Equal("Input is missing", Assert.Throws<ServiceException>(() => ContextManagementService.getService(fixture.Connection).GetPastePrimeAttributes(null)).Message);
+		}
+
+		[Fact]
+		public void RequestThatIsNoOperationIsRefusedAndTheServerGoesOn()
+		{
+			using (HttpClient browser = new HttpClient())
+			{
+				Assert.Equal(HttpStatusCode.BadRequest, browser.GetAsync(fixture.Prefix).Result.StatusCode);
+			}
+			Assert.Equal(new[] { "lineA" }, ContextManagementService.getService(fixture.Connection).GetAllGOPartSolutions(LineA).ServiceData.PlainObjects.Select(model => model.Uid));
 		}
 	}
 }
