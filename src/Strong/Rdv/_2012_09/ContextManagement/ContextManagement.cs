@@ -12,11 +12,6 @@ using Teamcenter.Soa.Exceptions;
 using Teamcenter.Soa.Internal.Client.Model.Strong;
 using ModelObject = Teamcenter.Soa.Client.Model.ModelObject;
 
-using List = System.Object;
-using PartitionScheme = System.Object;
-using PartitionSchemeTemplate = System.Object;
-using PartitionSchemeTemplateRevision = System.Object;
-using Bundle = System.Object;
 namespace Teamcenter.Services.Strong.Rdv._2012_09.ContextManagement
 {
 	/// <summary>
