@@ -68,7 +68,7 @@ namespace PlmServer
 				catch (Exception) when (!stopped)
 				{
 					// A request that is no operation, such as a GET, is refused and the server goes on.
-					context.Response.StatusCode = 400;
+					context.Response.StatusCode = (int)HttpStatusCode.BadRequest;
 					context.Response.Close();
 				}
 			}
